@@ -98,5 +98,14 @@ public partial class GamControler : MonoBehaviour
         txtScoreOver.text = score.ToString();
         txtBestScore.text = "" + PlayerPrefs.GetInt("bestScore");
     }
+    int GetRandomInt(int min, int max)
+    {
+        int value = Random.Range(min, max);
+        while (lstSave.Contains(value))
+        {
+            value = Random.Range(min, max);
+        }
+        return value;
+    }
 
 }
