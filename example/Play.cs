@@ -3,6 +3,7 @@
 // clicks on the buttons.
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -34,6 +35,7 @@ public class Play
 
         gamControler.gameObject.SendMessage("Start");
         string screen = "";
+        Stopwatch clock = Stopwatch.StartNew();
         while (!gamControler.PanelOver.activeSelf)
         {
             string line;
@@ -42,6 +44,8 @@ public class Play
                 if (line == "1") gamControler.ButtonAnkser1.GetComponent<ButtonAnkser>().ClickAnkser();
                 if (line == "2") gamControler.ButtonAnkser2.GetComponent<ButtonAnkser>().ClickAnkser();
             }
+            Time.deltaTime = (float)clock.Elapsed.TotalSeconds;
+            clock.Restart();
             gamControler.gameObject.SendMessage("Update");
             string now = "[" + gamControler.imgIcon.sprite.name + "]  1: " + gamControler.txtDapAn1.text
                 + "  2: " + gamControler.txtDapAn2.text + "  score " + gamControler.txtScore.text
@@ -67,8 +71,8 @@ public class Play
         gamControler.txtBestScore = new GameObject("txtBestScore").AddComponent<Text>();
         gamControler.imgIcon = new GameObject("imgIcon").AddComponent<Image>();
         gamControler.sliderTimer = new GameObject("sliderTimer").AddComponent<Slider>();
-        gamControler.sliderTimer.maxValue = 600;
-        gamControler.sliderTimer.value = 600;
+        gamControler.sliderTimer.maxValue = 10;
+        gamControler.sliderTimer.value = 10;
         gamControler.isActive = true;
         gamControler.ButtonAnkser1 = new GameObject("ButtonAnkser1");
         gamControler.ButtonAnkser1.AddComponent<ButtonAnkser>().gamControler = gamControler;

@@ -130,6 +130,8 @@ namespace UnityEngine
     public static class Time
     {
         public static float timeScale = 1f;
+        // seconds since the last frame: the example sets it before each Update, as Unity does
+        public static float deltaTime;
     }
 
     public static class Debug

@@ -14,6 +14,7 @@ public class GameTests
         PlayerPrefs.SetInt("bestScore", 0);
         PlayerPrefs.SetInt("noads", 0);
         Time.timeScale = 1f;
+        Time.deltaTime = 1f;
     }
 
     static GamControler StartGame(int sentID)
@@ -49,6 +50,7 @@ public class GameTests
         Assert.Equal(item.DapAn1, button1.idAnkser == 1 ? game.txtDapAn1.text : game.txtDapAn2.text);
         Assert.Equal(item.DapAn2, button1.idAnkser == 1 ? game.txtDapAn2.text : game.txtDapAn1.text);
         Assert.Equal(item.Img, game.imgIcon.sprite.name);
+        Assert.All(game.lstInfor, infor => Assert.Equal(infor.Img.Trim(), infor.Img));
     }
 
     [Fact]
@@ -71,10 +73,11 @@ public class GameTests
     public void TimeRunsOut()
     {
         GamControler game = StartGame(1);
-        game.sliderTimer.value = 2;
+        game.sliderTimer.value = 1;
+        Time.deltaTime = 0.5f;
 
         game.gameObject.SendMessage("Update");
-        Assert.Equal(1, game.sliderTimer.value);
+        Assert.Equal(0.5f, game.sliderTimer.value);
         Assert.False(game.PanelOver.activeSelf);
 
         game.gameObject.SendMessage("Update");
@@ -101,10 +104,10 @@ public class GameTests
     public void RightAnswerScoresAndShowsTheNextItem()
     {
         GamControler game = StartGame(2);
-        game.sliderTimer.value = 100;
+        game.sliderTimer.value = 5;
 
         Button(game, 1).ClickAnkser();
-        Assert.Equal(600, game.sliderTimer.value);
+        Assert.Equal(10, game.sliderTimer.value);
         game.gameObject.SendMessage("Update");
 
         Assert.Equal("1", game.txtScore.text);

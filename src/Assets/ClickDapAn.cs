@@ -58,7 +58,7 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor() { DapAn1 = "하이에나", DapAn2 = "사자", Img = "hyena" }); //Hyena
         lstInfor.Add(new Infor() { DapAn1 = "사자", DapAn2 = "코끼리", Img = "lion" }); //Lion
         lstInfor.Add(new Infor() { DapAn1 = "코끼리", DapAn2 = "올빼미", Img = "elephant" }); //Elephant
-        lstInfor.Add(new Infor() { DapAn1 = "올빼미", DapAn2 = "독수리", Img = "owl " }); //Owl
+        lstInfor.Add(new Infor() { DapAn1 = "올빼미", DapAn2 = "독수리", Img = "owl" }); //Owl
         lstInfor.Add(new Infor() { DapAn1 = "독수리", DapAn2 = "딱따구리", Img = "eagle" }); //Eagle
         lstInfor.Add(new Infor() { DapAn1 = "딱따구리", DapAn2 = "공작", Img = "woodpecker" }); //Woodpecker
         lstInfor.Add(new Infor() { DapAn1 = "공작", DapAn2 = "백조", Img = "peacock" }); //Peacock
@@ -69,7 +69,7 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor() { DapAn1 = "봉인", DapAn2 = "산호", Img = "seal" }); //Seal
         lstInfor.Add(new Infor() { DapAn1 = "산호", DapAn2 = "다람쥐", Img = "coral" }); //Coral
         lstInfor.Add(new Infor() { DapAn1 = "다람쥐", DapAn2 = "호저", Img = "chipmunk" }); //Chipmunk
-        lstInfor.Add(new Infor() { DapAn1 = "호저", DapAn2 = "스컹크", Img = "porcupine " }); //Porcupine
+        lstInfor.Add(new Infor() { DapAn1 = "호저", DapAn2 = "스컹크", Img = "porcupine" }); //Porcupine
         lstInfor.Add(new Infor() { DapAn1 = "스컹크", DapAn2 = "무한 궤도", Img = "skunk" }); //Skunk
         lstInfor.Add(new Infor() { DapAn1 = "무한 궤도", DapAn2 = "사마귀", Img = "caterpillar" }); //Caterpillar
         lstInfor.Add(new Infor() { DapAn1 = "사마귀", DapAn2 = "모기", Img = "prayingmantis" }); //Praying Mantis

@@ -63,7 +63,7 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor { DapAn1 = "狮子", DapAn2 = "牛羚", Img = "lion" });
         lstInfor.Add(new Infor { DapAn1 = "牛羚", DapAn2 = "象", Img = "gnu" });
         lstInfor.Add(new Infor { DapAn1 = "象", DapAn2 = "猫头鹰", Img = "elephant" });
-        lstInfor.Add(new Infor { DapAn1 = "猫头鹰", DapAn2 = "鹰", Img = "owl " });
+        lstInfor.Add(new Infor { DapAn1 = "猫头鹰", DapAn2 = "鹰", Img = "owl" });
         lstInfor.Add(new Infor { DapAn1 = "鹰", DapAn2 = "啄木鸟", Img = "eagle" });
         lstInfor.Add(new Infor { DapAn1 = "啄木鸟", DapAn2 = "孔雀", Img = "woodpecker" });
         lstInfor.Add(new Infor { DapAn1 = "孔雀", DapAn2 = "天鹅", Img = "peacock" });
@@ -74,12 +74,12 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor { DapAn1 = "密封", DapAn2 = "珊瑚", Img = "seal" });
         lstInfor.Add(new Infor { DapAn1 = "珊瑚", DapAn2 = "花栗鼠", Img = "coral" });
         lstInfor.Add(new Infor { DapAn1 = "花栗鼠", DapAn2 = "豪猪", Img = "chipmunk" });
-        lstInfor.Add(new Infor { DapAn1 = "豪猪", DapAn2 = "臭鼬", Img = "porcupine " });
+        lstInfor.Add(new Infor { DapAn1 = "豪猪", DapAn2 = "臭鼬", Img = "porcupine" });
         lstInfor.Add(new Infor { DapAn1 = "臭鼬", DapAn2 = "毛虫", Img = "skunk" });
         lstInfor.Add(new Infor { DapAn1 = "毛虫", DapAn2 = "蚊子", Img = "caterpillar" });
         lstInfor.Add(new Infor { DapAn1 = "蚊子", DapAn2 = "蟑螂", Img = "mosquito" });
         lstInfor.Add(new Infor { DapAn1 = "蟑螂", DapAn2 = "蚱蜢", Img = "cockroach" });
-        lstInfor.Add(new Infor { DapAn1 = "蚱蜢", DapAn2 = "鳄鱼", Img = "grasshopper " });
+        lstInfor.Add(new Infor { DapAn1 = "蚱蜢", DapAn2 = "鳄鱼", Img = "grasshopper" });
         lstInfor.Add(new Infor { DapAn1 = "鳄鱼", DapAn2 = "蟾蜍", Img = "crocodile" });
         lstInfor.Add(new Infor { DapAn1 = "蟾蜍", DapAn2 = "恐龙", Img = "toad" });
         lstInfor.Add(new Infor { DapAn1 = "恐龙", DapAn2 = "变色龙", Img = "dinosaurs" });

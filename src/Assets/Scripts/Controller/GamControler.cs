@@ -54,7 +54,7 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor{DapAn1 ="ライオン",DapAn2="グヌー",Img="lion"});
         lstInfor.Add(new Infor{DapAn1 ="グヌー",DapAn2="象",Img="gnu"});
         lstInfor.Add(new Infor{DapAn1 ="象",DapAn2="フクロウ",Img="elephant"});
-        lstInfor.Add(new Infor{DapAn1 ="フクロウ",DapAn2="鷲",Img="owl "});
+        lstInfor.Add(new Infor{DapAn1 ="フクロウ",DapAn2="鷲",Img="owl"});
         lstInfor.Add(new Infor{DapAn1 ="鷲",DapAn2="孔雀",Img="eagle"});
         lstInfor.Add(new Infor{DapAn1 ="孔雀",DapAn2="白鳥",Img="peacock"});
         lstInfor.Add(new Infor{DapAn1 ="白鳥",DapAn2="ダチョウ",Img="swan"});
@@ -68,7 +68,7 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor{DapAn1 ="カマキリ",DapAn2="蚊",Img="prayingmantis"});
         lstInfor.Add(new Infor{DapAn1 ="蚊",DapAn2="ゴキブリ",Img="mosquito"});
         lstInfor.Add(new Infor{DapAn1 ="ゴキブリ",DapAn2="バッタ",Img="cockroach"});
-        lstInfor.Add(new Infor{DapAn1 ="バッタ",DapAn2="恐竜",Img="grasshopper "});
+        lstInfor.Add(new Infor{DapAn1 ="バッタ",DapAn2="恐竜",Img="grasshopper"});
         lstInfor.Add(new Infor{DapAn1 ="恐竜",DapAn2="ドラゴン",Img="dinosaurs"});
         lstInfor.Add(new Infor{DapAn1 ="ドラゴン",DapAn2="羊",Img="dragon"});
         lstInfor.Add(new Infor{DapAn1 ="羊",DapAn2="ロバ",Img="sheep"});

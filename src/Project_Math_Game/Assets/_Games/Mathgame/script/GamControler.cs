@@ -78,7 +78,7 @@ public partial class GamControler : MonoBehaviour
         }
         if (isActive)
         {
-            sliderTimer.value--;
+            sliderTimer.value -= Time.deltaTime;
         }
            if (sliderTimer.value <= 0&&!isFail)
         {
