@@ -108,4 +108,22 @@ public partial class GamControler : MonoBehaviour
         return value;
     }
 
+    public void ClickDapAn(int idAnkser)
+    {
+        if (idAnkser == 1)
+        {
+            score++;
+            adSource.PlayOneShot(clipScore);
+            sliderTimer.value = sliderTimer.maxValue;
+            CallInitGame();
+        }
+        else
+        {
+            isFail = true;
+            adSource.PlayOneShot(clipFail);
+            Time.timeScale = 0f;
+            PanelOver.SetActive(true);
+            txtOver.text = "WRONG!";
+        }
+    }
 }
