@@ -412,8 +412,7 @@ public partial class GamControler : MonoBehaviour
 
             lstSave.Add(rand);
 
-            int randQuestion = UnityEngine.Random.Range(0, 2);
-            switch (randQuestion)
+            switch (UnityEngine.Random.Range(0, 2))
             {
                 case 0:
                     txtDapAn1.text = lstInfor[rand].DapAn1;
