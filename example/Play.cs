@@ -72,7 +72,7 @@ public class Play
         gamControler.imgIcon = new GameObject("imgIcon").AddComponent<Image>();
         gamControler.sliderTimer = new GameObject("sliderTimer").AddComponent<Slider>();
         gamControler.sliderTimer.maxValue = 10;
-        gamControler.sliderTimer.value = 10;
+        gamControler.sliderTimer.value = gamControler.sliderTimer.maxValue;
         gamControler.isActive = true;
         gamControler.ButtonAnkser1 = new GameObject("ButtonAnkser1");
         gamControler.ButtonAnkser1.AddComponent<ButtonAnkser>().gamControler = gamControler;

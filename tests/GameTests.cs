@@ -58,12 +58,12 @@ public class GameTests
     {
         GamControler game = StartGame(1);
         HashSet<string> shown = new HashSet<string> { game.imgIcon.sprite.name };
-        for (int i = 1; i < 180; i++)
+        for (int i = 1; i < game.lstInfor.Count; i++)
         {
             game.InitMath();
             shown.Add(game.imgIcon.sprite.name);
         }
-        Assert.Equal(180, shown.Count);
+        Assert.Equal(game.lstInfor.Count, shown.Count);
 
         game.InitMath();
         Assert.Single(game.lstSave);
@@ -107,7 +107,7 @@ public class GameTests
         game.sliderTimer.value = 5;
 
         Button(game, 1).ClickAnkser();
-        Assert.Equal(10, game.sliderTimer.value);
+        Assert.Equal(game.sliderTimer.maxValue, game.sliderTimer.value);
         game.gameObject.SendMessage("Update");
 
         Assert.Equal("1", game.txtScore.text);
