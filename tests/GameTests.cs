@@ -51,6 +51,8 @@ public class GameTests
         Assert.Equal(item.DapAn2, button1.idAnkser == 1 ? game.txtDapAn2.text : game.txtDapAn1.text);
         Assert.Equal(item.Img, game.imgIcon.sprite.name);
         Assert.All(game.lstInfor, infor => Assert.Equal(infor.Img.Trim(), infor.Img));
+        Assert.All(game.lstInfor, infor => Assert.NotEqual("", infor.DapAn2));
+        Assert.All(game.lstInfor, infor => Assert.NotEqual(infor.DapAn1, infor.DapAn2));
     }
 
     [Fact]

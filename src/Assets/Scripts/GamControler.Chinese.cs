@@ -261,8 +261,8 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor { DapAn1 = "彩虹", DapAn2 = "风暴", Img = "rainbow" });
         lstInfor.Add(new Infor { DapAn1 = "风暴", DapAn2 = "龙卷风", Img = "storm" });
         lstInfor.Add(new Infor { DapAn1 = "龙卷风", DapAn2 = "洪水", Img = "tornado" });
-        lstInfor.Add(new Infor { DapAn1 = "洪水", DapAn2 = "洪水", Img = "flood" });
-        lstInfor.Add(new Infor { DapAn1 = "洪水", DapAn2 = "冬季", Img = "icecream" });
+        lstInfor.Add(new Infor { DapAn1 = "洪水", DapAn2 = "冰淇淋", Img = "flood" });
+        lstInfor.Add(new Infor { DapAn1 = "冰淇淋", DapAn2 = "冬季", Img = "icecream" });
         lstInfor.Add(new Infor { DapAn1 = "冬季", DapAn2 = "弹簧", Img = "winter" });
         lstInfor.Add(new Infor { DapAn1 = "弹簧", DapAn2 = "夏季", Img = "spring" });
         lstInfor.Add(new Infor { DapAn1 = "夏季", DapAn2 = "秋季", Img = "summer" });
@@ -360,8 +360,8 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor { DapAn1 = "轻松", DapAn2 = "强调", Img = "relaxed" });
         lstInfor.Add(new Infor { DapAn1 = "强调", DapAn2 = "急", Img = "stressed" });
         lstInfor.Add(new Infor { DapAn1 = "急", DapAn2 = "累", Img = "anxious" });
-        lstInfor.Add(new Infor { DapAn1 = "累", DapAn2 = "累", Img = "tired" });
-        lstInfor.Add(new Infor { DapAn1 = "累", DapAn2 = "愤怒", Img = "exhausted" });
+        lstInfor.Add(new Infor { DapAn1 = "累", DapAn2 = "筋疲力尽", Img = "tired" });
+        lstInfor.Add(new Infor { DapAn1 = "筋疲力尽", DapAn2 = "愤怒", Img = "exhausted" });
         lstInfor.Add(new Infor { DapAn1 = "愤怒", DapAn2 = "狂怒", Img = "angry" });
         lstInfor.Add(new Infor { DapAn1 = "狂怒", DapAn2 = "疯", Img = "furious" });
         lstInfor.Add(new Infor { DapAn1 = "疯", DapAn2 = "不快乐", Img = "crazy" });

@@ -284,7 +284,7 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor{DapAn1 ="傘",DapAn2="時計",Img="umbrella"});
         lstInfor.Add(new Infor{DapAn1 ="時計",DapAn2="お父さん",Img="watch"});
         lstInfor.Add(new Infor{DapAn1 ="お父さん",DapAn2="母",Img="father"});
-        lstInfor.Add(new Infor{DapAn1 ="母",DapAn2=string.Empty,Img="mother"});
+        lstInfor.Add(new Infor{DapAn1 ="母",DapAn2="息子",Img="mother"});
         lstInfor.Add(new Infor{DapAn1 ="息子",DapAn2="娘",Img="son"});
         lstInfor.Add(new Infor{DapAn1 ="娘",DapAn2="親",Img="daughter"});
         lstInfor.Add(new Infor{DapAn1 ="親",DapAn2="夫",Img="parent"});
@@ -314,8 +314,8 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor{DapAn1 ="平然たる",DapAn2="強調された",Img="relaxed"});
         lstInfor.Add(new Infor{DapAn1 ="強調された",DapAn2="不安",Img="stressed"});
         lstInfor.Add(new Infor{DapAn1 ="不安",DapAn2="疲れた",Img="anxious"});
-        lstInfor.Add(new Infor{DapAn1 ="疲れた",DapAn2="疲れた",Img="tired"});
-        lstInfor.Add(new Infor{DapAn1 ="疲れた",DapAn2="怒った",Img="exhausted"});
+        lstInfor.Add(new Infor{DapAn1 ="疲れた",DapAn2="疲れ果てた",Img="tired"});
+        lstInfor.Add(new Infor{DapAn1 ="疲れ果てた",DapAn2="怒った",Img="exhausted"});
         lstInfor.Add(new Infor{DapAn1 ="怒った",DapAn2="激烈",Img="angry"});
         lstInfor.Add(new Infor{DapAn1 ="激烈",DapAn2="狂った",Img="furious"});
         lstInfor.Add(new Infor{DapAn1 ="狂った",DapAn2="不幸",Img="crazy"});

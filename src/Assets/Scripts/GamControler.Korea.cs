@@ -74,7 +74,7 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor() { DapAn1 = "무한 궤도", DapAn2 = "사마귀", Img = "caterpillar" }); //Caterpillar
         lstInfor.Add(new Infor() { DapAn1 = "사마귀", DapAn2 = "모기", Img = "prayingmantis" }); //Praying Mantis
         lstInfor.Add(new Infor() { DapAn1 = "모기", DapAn2 = "바퀴벌레", Img = "mosquito" }); //Mosquito
-        lstInfor.Add(new Infor() { DapAn1 = "바퀴벌레", DapAn2 = "메뚜기", Img = "grasshopper" }); //Grasshopper
+        lstInfor.Add(new Infor() { DapAn1 = "메뚜기", DapAn2 = "바퀴벌레", Img = "grasshopper" }); //Grasshopper
         lstInfor.Add(new Infor() { DapAn1 = "바퀴벌레", DapAn2 = "악어", Img = "cockroach" }); //Cockroach
         lstInfor.Add(new Infor() { DapAn1 = "악어", DapAn2 = "두꺼비", Img = "crocodile" }); //Crocodile
         lstInfor.Add(new Infor() { DapAn1 = "두꺼비", DapAn2 = "공룡", Img = "toad" }); //Toad
@@ -181,7 +181,7 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor() { DapAn1 = "주전자", DapAn2 = "거르다", Img = "teapot" }); //Teapot
         lstInfor.Add(new Infor() { DapAn1 = "거르다", DapAn2 = "도마", Img = "colander" }); //Colander
         lstInfor.Add(new Infor() { DapAn1 = "도마", DapAn2 = "팬", Img = "choppingboard" }); //Choppingboard
-        lstInfor.Add(new Infor() { DapAn1 = "팬", DapAn2 = string.Empty, Img = "pan" }); //Pan
+        lstInfor.Add(new Infor() { DapAn1 = "팬", DapAn2 = "국자", Img = "pan" }); //Pan
         lstInfor.Add(new Infor() { DapAn1 = "국자", DapAn2 = "소스 냄비", Img = "ladle" }); //Ladle
         lstInfor.Add(new Infor() { DapAn1 = "소스 냄비", DapAn2 = "체", Img = "saucepan" }); //Saucepan
         lstInfor.Add(new Infor() { DapAn1 = "체", DapAn2 = "쟁반", Img = "sieve" }); //Sieve
@@ -239,8 +239,8 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor() { DapAn1 = "비", DapAn2 = "구름", Img = "rain" }); //Rain
         lstInfor.Add(new Infor() { DapAn1 = "구름", DapAn2 = "무지개", Img = "cloud" }); //Cloud
         lstInfor.Add(new Infor() { DapAn1 = "무지개", DapAn2 = "폭풍", Img = "rainbow" }); //Rainbow
-        lstInfor.Add(new Infor() { DapAn1 = "폭풍", DapAn2 = "폭풍", Img = "storm" }); //Storm
-        lstInfor.Add(new Infor() { DapAn1 = "폭풍", DapAn2 = "홍수", Img = "tornado" }); //Tornado
+        lstInfor.Add(new Infor() { DapAn1 = "폭풍", DapAn2 = "토네이도", Img = "storm" }); //Storm
+        lstInfor.Add(new Infor() { DapAn1 = "토네이도", DapAn2 = "홍수", Img = "tornado" }); //Tornado
         lstInfor.Add(new Infor() { DapAn1 = "홍수", DapAn2 = "겨울", Img = "flood" }); //Flood
         lstInfor.Add(new Infor() { DapAn1 = "겨울", DapAn2 = "봄", Img = "winter" }); //Winter
         lstInfor.Add(new Infor() { DapAn1 = "봄", DapAn2 = "여름", Img = "spring" }); //Spring
@@ -348,7 +348,7 @@ public partial class GamControler : MonoBehaviour
         lstInfor.Add(new Infor() { DapAn1 = "전구", DapAn2 = "성냥", Img = "lightbulb" }); //Lightbulb
         lstInfor.Add(new Infor() { DapAn1 = "성냥", DapAn2 = "바늘", Img = "matches" }); //Matches
         lstInfor.Add(new Infor() { DapAn1 = "바늘", DapAn2 = "가위", Img = "needle" }); //Needle
-        lstInfor.Add(new Infor() { DapAn1 = "가위", DapAn2 = string.Empty, Img = "scissors" }); //Scissors
+        lstInfor.Add(new Infor() { DapAn1 = "가위", DapAn2 = "우표", Img = "scissors" }); //Scissors
         lstInfor.Add(new Infor() { DapAn1 = "우표", DapAn2 = "펜", Img = "stamps" }); //Stamps
         lstInfor.Add(new Infor() { DapAn1 = "펜", DapAn2 = "연필", Img = "pen" }); //Pen
         lstInfor.Add(new Infor() { DapAn1 = "연필", DapAn2 = "티슈", Img = "pencil" }); //Pencil
